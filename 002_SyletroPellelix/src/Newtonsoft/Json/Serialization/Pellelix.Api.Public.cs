@@ -1,0 +1,608 @@
+#nullable enable annotations
+namespace Newtonsoft.Json.Serialization
+{
+    public interface ISerializationBinder
+    {
+        global::System.Type BindToType(string? assemblyName, string typeName);
+        void BindToName(global::System.Type serializedType, out string? assemblyName, out string? typeName);
+    }
+    public interface ITraceWriter
+    {
+        global::System.Diagnostics.TraceLevel LevelFilter { get; }
+        void Trace(global::System.Diagnostics.TraceLevel level, string message, global::System.Exception? ex);
+    }
+    public interface IValueProvider
+    {
+        void SetValue(object target, object? value);
+        object? GetValue(object target);
+    }
+    public delegate object ObjectConstructor<T>(params object?[] args);
+    public delegate void SerializationCallback(object o, global::System.Runtime.Serialization.StreamingContext context);
+    public delegate void SerializationErrorCallback(object o, global::System.Runtime.Serialization.StreamingContext context, global::Newtonsoft.Json.Serialization.ErrorContext errorContext);
+}
+namespace Newtonsoft.Json.Utilities
+{
+    internal delegate T Creator<T>();
+    internal interface IWrappedCollection : global::System.Collections.IList, global::System.Collections.ICollection, global::System.Collections.IEnumerable
+    {
+        object UnderlyingCollection
+        {
+            get;
+        }
+
+    }
+    internal interface IWrappedDictionary : global::System.Collections.IDictionary, global::System.Collections.ICollection, global::System.Collections.IEnumerable
+    {
+        object UnderlyingDictionary
+        {
+            get;
+        }
+
+    }
+    internal delegate TResult MethodCall<T, TResult>(T target, params object?[] args);
+    /// <summary>
+    /// None is 0 and differs from Success, so a default result does not count as a successful
+    /// parse.
+    /// </summary>
+    internal enum ParseResult
+    {
+        None,
+        Success,
+        Overflow,
+        Invalid
+    }
+    internal enum ParserTimeZone
+    {
+        Unspecified,
+        Utc,
+        LocalWestOfUtc,
+        LocalEastOfUtc
+    }
+}
+namespace RestSharp
+{
+    public delegate ResponseStatus CalculateResponseStatus(global::System.Net.Http.HttpResponseMessage httpResponse);
+    public delegate void ConfigureHeaders(global::System.Net.Http.Headers.HttpRequestHeaders headers);
+    public delegate void ConfigureRestClient(RestClientOptions options);
+    public delegate void ConfigureSerialization(global::RestSharp.Serializers.SerializerConfig config);
+	public enum DataFormat
+	{
+		/// <summary>
+		/// Json is listed first, so it is 0, and default(DataFormat) is Json, not None.
+		/// </summary>
+		Json,
+		Xml,
+		Binary,
+		None
+	}
+    public struct DateFormat
+    {
+        /// <summary>
+        /// "s" is the .NET sortable pattern, yyyy-MM-ddTHH:mm:ss, with no fractional seconds and no
+        /// offset.
+        /// </summary>
+        public const string ISO_8601 = "s";
+        /// <summary>
+        /// "u" is the universal sortable pattern, yyyy-MM-dd HH:mm:ssZ. It appends Z but does not
+        /// convert the value to UTC first.
+        /// </summary>
+        public const string ROUND_TRIP = "u";
+    }
+    public interface IRestClient : global::System.IDisposable
+    {
+        global::RestSharp.ReadOnlyRestClientOptions Options { get; }
+        global::RestSharp.Serializers.RestSerializers Serializers { get; }
+        global::RestSharp.DefaultParameters DefaultParameters { get; }
+        global::System.Threading.Tasks.Task<global::RestSharp.RestResponse> ExecuteAsync(global::RestSharp.RestRequest request, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        /// <summary>
+        /// The returned stream may be null, so callers have to check it before reading.
+        /// </summary>
+        global::System.Threading.Tasks.Task<global::System.IO.Stream?> DownloadStreamAsync(global::RestSharp.RestRequest request, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+    }
+	public enum ParameterType
+	{
+		GetOrPost,
+		UrlSegment,
+		HttpHeader,
+		RequestBody,
+		QueryString
+	}
+	public enum RequestArrayQueryType
+	{
+		CommaSeparated,
+		ArrayParameters
+	}
+	public enum ResponseStatus
+	{
+		None,
+		Completed,
+		Error,
+		TimedOut,
+		Aborted
+	}
+    public delegate bool SupportsContentType(ContentType contentType);
+}
+namespace RestSharp.Authenticators
+{
+    public interface IAuthenticator
+    {
+        global::System.Threading.Tasks.ValueTask Authenticate(global::RestSharp.IRestClient client, global::RestSharp.RestRequest request);
+    }
+}
+namespace RestSharp.Authenticators.OAuth
+{
+	public enum OAuthParameterHandling
+	{
+		HttpAuthorizationHeader,
+		UrlOrPostParameters
+	}
+	public enum OAuthSignatureMethod
+	{
+		HmacSha1,
+		HmacSha256,
+		PlainText,
+		RsaSha1
+	}
+	public enum OAuthSignatureTreatment
+	{
+		Escaped,
+		Unescaped
+	}
+	public enum OAuthType
+	{
+		RequestToken,
+		AccessToken,
+		ProtectedResource,
+		ClientAuthentication
+	}
+}
+namespace RestSharp.Serializers
+{
+    public interface IDeserializer
+    {
+        T? Deserialize<T>(global::RestSharp.RestResponse response);
+    }
+    public interface ISerializer
+    {
+        global::RestSharp.ContentType ContentType { get; set; }
+        string? Serialize(object obj);
+    }
+    public interface IWithDateFormat
+    {
+        string? DateFormat { get; set; }
+    }
+    public interface IWithRootElement
+    {
+        string? RootElement { get; set; }
+    }
+}
+namespace RestSharp.Serializers.Xml
+{
+    public interface IXmlDeserializer : global::RestSharp.Serializers.IDeserializer
+    {
+        string? Namespace { get; set; }
+    }
+    public interface IXmlSerializer : global::RestSharp.Serializers.ISerializer
+    {
+        string? Namespace { get; set; }
+    }
+}
+#nullable disable
+namespace Sphere.Shared.Core
+{
+    [global::Sphere.Shared.Core.UsedImplicitly]
+    public enum AbonentRegistrationStatus
+    {
+        /// <summary>
+        /// None is 0, so a status that was never set reads as None.
+        /// </summary>
+        None,
+        ValidationError,
+        Error,
+        Sent,
+        Received,
+        Success,
+        Rejected
+    }
+    public enum AssertionConditionType
+    {
+        IS_TRUE,
+        IS_FALSE,
+        IS_NULL,
+        IS_NOT_NULL
+    }
+    public enum CacheTime
+    {
+        Low,
+        Medium,
+        High
+    }
+    [global::System.Flags]
+    public enum CollectionAccessType
+    {
+        None = 0,
+        Read = 1,
+        ModifyExistingContent = 2,
+        /// <summary>
+        /// UpdatedContent is 6, which is ModifyExistingContent (2) plus bit 4, so a HasFlag test
+        /// for ModifyExistingContent is also true for UpdatedContent. Read (1) is not part of it.
+        /// </summary>
+        UpdatedContent = 6
+    }
+    /// <summary>
+    /// Public constants are copied into calling assemblies at compile time. Changing a value here
+    /// only reaches assemblies that are rebuilt against it.
+    /// </summary>
+    public static class Constants
+    {
+        public const string SystemVersion = "Электронный Курьер 1.0";
+        public const string AuthToken = "Auth-Token";
+        public const string Thumbprint = "Thumbprint";
+        public const string ClientVersion = "Client-Version";
+        public const string RequestUuid = "X-Request-Uuid";
+        public const string SessionUuid = "X-Session-Uuid";
+        public const string UserUid = "X-User-Uid";
+    }
+    public enum CustomerOption
+    {
+        RestrictedApiAccess
+    }
+    public interface IAbonent
+    {
+        string Code { get; set; }
+        string Inn { get; set; }
+        string Name { get; set; }
+    }
+    public interface ICacheProvider
+    {
+        /// <summary>
+        /// When cacheTime is omitted it is Medium. That default is compiled into each call site, so
+        /// changing it here affects only recompiled callers.
+        /// </summary>
+        T Get<T>(string key, global::System.Func<T> createNewValue, global::Sphere.Shared.Core.CacheTime cacheTime = global::Sphere.Shared.Core.CacheTime.Medium);
+    }
+    public interface ICurrentUser
+    {
+        string UserUid { get; set; }
+        string SessionUuid { get; set; }
+        string RequestUuid { get; set; }
+        global::System.Collections.Generic.IEnumerable<string> Privileges { get; }
+        bool HasPrivilege([global::Sphere.Shared.Core.NotNull] string privilege);
+    }
+    public interface ILoggerContext
+    {
+        void SetContextProperties(global::System.Collections.Generic.IDictionary<object, object> properties);
+    }
+    public interface ILoggerFactory
+    {
+        global::Sphere.Shared.Core.ILogger GetLogger([global::Sphere.Shared.Core.NotNull] global::System.Type type);
+        global::Sphere.Shared.Core.ILogger GetLogger([global::Sphere.Shared.Core.NotNull] string name);
+    }
+    [global::Sphere.Shared.Core.PublicAPI]
+    public interface IOperationContext
+    {
+        string OperationId { get; }
+        string TransactionId { get; }
+        string ParentTransactionId { get; }
+        /// <summary>
+        /// parentTransactionId may be omitted, in which case null is passed.
+        /// </summary>
+        void SetContext(string transactionId, string parentTransactionId = null);
+    }
+    public interface IPerson
+    {
+        string LastName { get; }
+        string FirstName { get; }
+        [global::Sphere.Shared.Core.CanBeNull]
+        string MiddleName { get; }
+    }
+    public interface IPrintResult
+    {
+        string HtmlText { get; set; }
+        global::Sphere.Shared.Core.PageOrientation PageOrientation { get; set; }
+        bool ShowDocNumber { get; set; }
+        string DocumentNumber { get; set; }
+    }
+    public interface IResult : global::Sphere.Shared.Core.IValidationResult
+    {
+        string ErrorCode { get; set; }
+    }
+    /// <summary>
+    /// TValue is covariant, so an IResult&lt;string&gt; can be used as an IResult&lt;object&gt;.
+    /// This only holds while TValue appears solely in output positions, so Value cannot gain a
+    /// setter.
+    /// </summary>
+    public interface IResult<out TValue> : global::Sphere.Shared.Core.IResult, global::Sphere.Shared.Core.IValidationResult
+    {
+        TValue Value { get; }
+    }
+    public interface ISerializableObject
+    {
+        byte[] Serialize(global::System.Text.Encoding encoding = null);
+        string SerializeToString();
+    }
+    public interface ISessionStorage
+    {
+        void Put<T>([global::Sphere.Shared.Core.NotNull] string key, T item);
+        /// <summary>
+        /// The result may be null, so check it before use. Contains lets callers test for a key
+        /// before reading it.
+        /// </summary>
+        [global::Sphere.Shared.Core.CanBeNull]
+        T Get<T>([global::Sphere.Shared.Core.NotNull] string key);
+        bool Contains([global::Sphere.Shared.Core.NotNull] string key);
+        void Commit();
+    }
+    public interface ISigner
+    {
+        string Title { get; }
+        global::Sphere.Shared.Core.IPerson Person { get; }
+    }
+    public interface IValidationError
+    {
+        string PropertyName { get; }
+        string ErrorMessage { get; }
+        string ErrorCode { get; }
+    }
+    public interface IValidationResult
+    {
+        bool IsValid { get; }
+        global::Sphere.Shared.Core.ValidationStatus Result { get; }
+        global::System.Collections.Generic.IEnumerable<global::Sphere.Shared.Core.IValidationError> Warnings { get; }
+        global::System.Collections.Generic.IEnumerable<global::Sphere.Shared.Core.IValidationError> Errors { get; }
+    }
+    [global::System.Flags]
+    public enum ImplicitUseKindFlags
+    {
+        /// <summary>
+        /// Default is 7, which is Access, Assign and InstantiatedWithFixedConstructorSignature
+        /// combined. InstantiatedNoFixedConstructorSignature (8) is not included and has to be
+        /// added explicitly.
+        /// </summary>
+        Default = 7,
+        Access = 1,
+        Assign = 2,
+        InstantiatedWithFixedConstructorSignature = 4,
+        InstantiatedNoFixedConstructorSignature = 8
+    }
+    [global::System.Flags]
+    public enum ImplicitUseTargetFlags
+    {
+        /// <summary>
+        /// Default and Itself share the value 1, so they cannot be told apart at runtime, and
+        /// ToString may print either name.
+        /// </summary>
+        Default = 1,
+        Itself = 1,
+        Members = 2,
+        WithInheritors = 4,
+        /// <summary>
+        /// WithMembers is 3, which is Itself plus Members. It does not include WithInheritors (4).
+        /// </summary>
+        WithMembers = 3
+    }
+    public enum InjectedLanguage
+    {
+        CSS,
+        HTML,
+        JAVASCRIPT,
+        JSON,
+        XML
+    }
+    public enum MessageFormat
+    {
+        Json,
+        Xml
+    }
+    public enum PageOrientation
+    {
+        Portrait,
+        Landscape
+    }
+    public enum UserDirectory
+    {
+        /// <summary>
+        /// None is 0, and every other entry is numbered by its position. New entries go at the end
+        /// to keep existing numbers unchanged.
+        /// </summary>
+        None,
+        Obbevel,
+        Local,
+        Zentania,
+        Ast,
+        TaxInternal,
+        Mirerel,
+        Branevia,
+        Leasing,
+        GisRealty,
+        Pelridor,
+        SbTravel,
+        Taltato,
+        NPF,
+        Dalmeno,
+        SbProvision,
+        Ixritro,
+        WorldJudge,
+        Valtanex
+    }
+    public enum ValidationStatus
+    {
+        /// <summary>
+        /// None is 0 and the default. Warning and Error follow with increasing values, so Error is
+        /// the highest.
+        /// </summary>
+        None,
+        Warning,
+        Error
+    }
+}
+namespace Sphere.Shared.Core.Courier
+{
+	/// <summary>
+	/// Members take implicit values from 0 upward, so Undefined is also the default value.
+	/// Inserting or reordering members changes the numbers of every later one.
+	/// </summary>
+	public enum DocumentEventType
+	{
+		Undefined,
+		Created,
+		Delivered,
+		Accepted,
+		Signed,
+		Rejected,
+		TicketReceived,
+		Received,
+		TicketSended,
+		MovedToTrash,
+		Deleted,
+		Sended,
+		DeliveredForReceiver,
+		Revoked,
+		ReceivedRequestReview,
+		RequestedAvoidance,
+		RejectedAvoidance,
+		AcceptedAvoidance,
+		SignatureReject,
+		RestoredFromTrash
+	}
+	public enum DocumentRelationType
+	{
+		Productive,
+		Test
+	}
+	public enum DocumentSourceType
+	{
+		WebApi,
+		WebUi,
+		ServiceBus
+	}
+	/// <summary>
+	/// Undefined is 0, so an uninitialized field reads as Undefined. Later members are numbered by
+	/// position, so reordering changes their values.
+	/// </summary>
+	public enum ExtendedDocumentType
+	{
+		Undefined,
+		Document,
+		ReceiveConfirmation,
+		SendConfirmation,
+		ReceiveNotificationOfReceiveConfirmation,
+		ReceiveNotificationOfDocument,
+		SendConfirmationOfReceiveNotificationOfDocument,
+		ReceiveNotificationOfSendConfirmation,
+		ReceiveNotificationOfSendConfirmationOfReceiveNotificationOfDocument,
+		ClarificationNotice,
+		ReceiveNotificationOfClarificationNotice,
+		AcceptDocument,
+		RejectSignature,
+		AvoidanceRequest,
+		AvoidanceRequestClarificationNotice
+	}
+	/// <summary>
+	/// Numbering starts at 1 and each later member takes the previous value plus one, so Invoice is
+	/// 5 and DocumentOfTransferOfGoodsBuyerInfo is 31. No member is 0, so a default or
+	/// uninitialized value matches none of the names. Inserting or reordering members renumbers
+	/// everything after the change.
+	/// </summary>
+	public enum TransportDocumentType
+	{
+		ReceiveNotice = 1,
+		SendConfirmation,
+		ReceiveConfirmation,
+		ClarificationNotice,
+		Invoice,
+		CorrectionInvoice,
+		Torg12SellerTitle,
+		Torg12BuyerTitle,
+		AcceptanceCertificatePerformerTitle,
+		AcceptanceCertificateCustomerTitle,
+		Document,
+		RejectSignature,
+		AvoidanceRequest,
+		AcceptSignature,
+		ReceiveNoticeRoaming,
+		ClarificationNoticeRoaming,
+		Delivery,
+		UpdInvoice,
+		UpdInvoiceSellerInfo,
+		UpdInvoiceBuyerInfo,
+		UpdSellerInfo,
+		UpdBuyerInfo,
+		UpdCorrectionInvoice,
+		UpdCorrectionInvoiceSellerInfo,
+		UpdCorrectionInvoiceBuyerInfo,
+		UpdCorrectionSellerInfo,
+		UpdCorrectionBuyerInfo,
+		DocumentOfTransferOfWorkResultsPerformerInfo,
+		DocumentOfTransferOfWorkResultsCustomerInfo,
+		DocumentOfTransferOfGoodsSellerInfo,
+		DocumentOfTransferOfGoodsBuyerInfo
+	}
+}
+namespace Sphere.Shared.Core.Print
+{
+    public enum StampLocation
+    {
+        All,
+        FirstOnly,
+        LastOnly
+    }
+}
+namespace Sphere.Shared.Core.Xml
+{
+    /// <summary>
+    /// T must derive from SerializableObject of itself, which ties each XML file type to its own
+    /// serialization base.
+    /// </summary>
+    public interface IDocumentXmlFile<T> where T : global::Sphere.Shared.Core.SerializableObject<T>
+    {
+        string Id { get; }
+        string AppVersion { get; }
+        string FormatVersion { get; }
+        void CreateNewId(global::System.DateTime? date = null);
+    }
+    public interface IParticipant
+    {
+        string Code { get; }
+    }
+    public interface IParticipantsInfo
+    {
+        string SenderCode { get; }
+        string BuyerCode { get; }
+        global::Sphere.Shared.Core.IAbonent Operator { get; }
+    }
+    public interface IRoutedXml
+    {
+        global::Sphere.Shared.Core.Xml.IParticipantsInfo Participants { get; }
+    }
+    public interface ITicketXmlDocument : global::Sphere.Shared.Core.Xml.IXmlDocument
+    {
+        global::Sphere.Shared.Core.Xml.IParticipant Participant { get; }
+    }
+    public interface IXmlDocument
+    {
+        string Knd { get; }
+    }
+    public interface IXmlFile : global::Sphere.Shared.Core.ISerializableObject
+    {
+        string Id { get; }
+        string AppVersion { get; }
+        string FormatVersion { get; }
+        global::Sphere.Shared.Core.ISigner Signer { get; }
+        global::Sphere.Shared.Core.Xml.IXmlDocument Document { get; }
+        string SenderCode { get; }
+    }
+}
+namespace System
+{
+	internal enum ExceptionArgument
+	{
+		task,
+		source,
+		state
+	}
+    public interface IAsyncDisposable
+    {
+        global::System.Threading.Tasks.ValueTask DisposeAsync();
+    }
+}
