@@ -9,6 +9,8 @@ namespace Syletro.Pellelix.Api
     using Syletro.Pellelix.Api.Models;
     using Syletro.Pellelix.Core;
     using Syletro.Pellelix.Core.PriRasxAdditionalInfo;
+    using Syletro.Pellelix.Api.Search;
+    using UserDirectory = Sphere.Shared.Core.UserDirectory;
     using RestSharp;
 
     /// <summary>
@@ -783,7 +785,7 @@ namespace Syletro.Pellelix.Api
         }
 
         // Документооборот
-        public void ChangeRoute(long docId, int stepNumber, string login, Core.UserDirectory directory)
+        public void ChangeRoute(long docId, int stepNumber, string login, UserDirectory directory)
         {
             Exec(_restClient.ChangeRoute, docId, stepNumber, login, directory);
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using Syletro.Pellelix.Core;
+using Syletro.Pellelix.Core.Impl;
 
 namespace Syletro.Pellelix.Api
 {

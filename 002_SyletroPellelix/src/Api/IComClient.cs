@@ -5,6 +5,8 @@ using System.Runtime.InteropServices;
 using Syletro.Pellelix.Api.Forms;
 using Syletro.Pellelix.Core;
 using mod = Syletro.Pellelix.Core.PriRasxAdditionalInfo;
+using Syletro.Pellelix.Api.Search;
+using UserDirectory = Sphere.Shared.Core.UserDirectory;
 
 namespace Syletro.Pellelix.Api
 {

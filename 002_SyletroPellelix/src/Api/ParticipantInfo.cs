@@ -1,6 +1,4 @@
 using Syletro.Pellelix.Core;
-using Syletro.Pellelix.Core.Document.Fns;
-using Syletro.Pellelix.Core.User;
 using Newtonsoft.Json;
 using Sphere.Shared.Core;
 

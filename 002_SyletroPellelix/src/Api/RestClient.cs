@@ -8,6 +8,8 @@ using System.Net;
 using System.Runtime.InteropServices;
 using Syletro.Pellelix.Api.Models;
 using Syletro.Pellelix.Core;
+using Syletro.Pellelix.Api.Search;
+using UserDirectory = Sphere.Shared.Core.UserDirectory;
 
 // ReSharper disable once CheckNamespace
 namespace Syletro.Pellelix.Api
@@ -230,7 +232,8 @@ namespace Syletro.Pellelix.Api
             {
                 Proxy = _restClientOptions.Proxy,
                 BaseUrl = new Uri(_restClientOptions.BaseHost),
-                MaxTimeout = _restClientOptions.Timeout,
+                // 0 (or less) means no timeout; RestSharp itself would cancel every call at once.
+                MaxTimeout = _restClientOptions.Timeout > 0 ? _restClientOptions.Timeout : System.Threading.Timeout.Infinite,
             };
 
             // The field is replaced, not changed in place. A call already running on the old

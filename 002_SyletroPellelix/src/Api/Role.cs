@@ -1,5 +1,4 @@
 using System;
-using Syletro.Pellelix.Core.User;
 using Sphere.Shared.Core;
 using System.Runtime.InteropServices;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Syletro.Pellelix.Core.User;
 using Sphere.Shared.Core;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Syletro.Pellelix.Core.User;
 using Sphere.Shared.Core;
 
 namespace Syletro.Pellelix.Api

@@ -1,6 +1,5 @@
 using System;
 using Syletro.Pellelix.Core;
-using Syletro.Pellelix.Core.Document.Fns;
 
 namespace Syletro.Pellelix.Api
 {

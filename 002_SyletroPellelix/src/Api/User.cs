@@ -1,5 +1,4 @@
 using System;
-using Syletro.Pellelix.Core.User;
 using System.Runtime.Serialization;
 using System.Runtime.InteropServices;
 

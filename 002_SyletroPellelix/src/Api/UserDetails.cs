@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Syletro.Pellelix.Core;
-using Syletro.Pellelix.Core.User;
 using Sphere.Shared.Core;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using Syletro.Pellelix.Core;
-using Syletro.Pellelix.Core.User;
 using Sphere.Shared.Core;
 using System;
 using System.Security.Cryptography;

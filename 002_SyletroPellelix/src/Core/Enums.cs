@@ -526,4 +526,70 @@ namespace Syletro.Pellelix.Core
         /// </summary>
         MarkingTicketReceived = 21
     }
+
+    /// <summary>
+    /// Статус документа
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("847370E1-54D9-4256-93F3-6DF561E39AD2")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public enum DocumentStatus
+    {
+        None = 0,
+        Draft = 1,
+        Sent = 2,
+        Delivered = 3,
+        Signed = 4,
+        Rejected = 5,
+        Revoked = 6,
+        ClarificationRequested = 7,
+        Annulled = 8
+    }
+
+    /// <summary>
+    /// Форма документа
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("70BA0870-E3AD-451B-9A9B-6E72F5AF66DD")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public enum DocumentFormType
+    {
+        /// <summary>
+        /// Неформализованный
+        /// </summary>
+        Unformalized = 0,
+
+        /// <summary>
+        /// Формализованный
+        /// </summary>
+        Formalized = 1
+    }
+
+    /// <summary>
+    /// Папка, в которой находится документ
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("A1C25298-D2D8-4C84-B7D9-0C6B884EF4D2")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public enum DocumentFolder
+    {
+        All = 0,
+        Incoming = 1,
+        Outgoing = 2,
+        Drafts = 3,
+        Trash = 4
+    }
+
+    /// <summary>
+    /// Действия с документом
+    /// </summary>
+    [Flags]
+    [System.Runtime.InteropServices.Guid("EE3E0ECF-7035-4C7E-94AD-B11BDE1B4D10")]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public enum Actions
+    {
+        None = 0,
+        Accept = 1,
+        Reject = 2,
+        Sign = 4,
+        Revoke = 8,
+        RequestClarification = 16
+    }
 }

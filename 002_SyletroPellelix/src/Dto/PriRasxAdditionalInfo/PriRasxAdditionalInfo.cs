@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Syletro.Pellelix.Dto.PriRasxAdditionalInfo
+namespace Syletro.Pellelix.Core.PriRasxAdditionalInfo
 {
     /// <summary>
     /// Acceptance data that goes with the additional info.

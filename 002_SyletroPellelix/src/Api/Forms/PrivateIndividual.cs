@@ -1,0 +1,12 @@
+using System;
+
+namespace Syletro.Pellelix.Api.Forms
+{
+    /// <summary>
+    /// Физическое лицо
+    /// </summary>
+    [Serializable]
+    public class PrivateIndividual : Fio
+    {
+    }
+}

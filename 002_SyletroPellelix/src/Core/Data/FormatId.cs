@@ -1,0 +1,9 @@
+namespace Syletro.Pellelix.Core.Data
+{
+    /// <summary>
+    /// Формат документа
+    /// </summary>
+    public class FormatId
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Syletro.Pellelix.Core.Data
+{
+    /// <summary>
+    /// Подписант документа
+    /// </summary>
+    public interface IDocumentSigner
+    {
+    }
+}

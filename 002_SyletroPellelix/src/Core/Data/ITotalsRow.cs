@@ -1,0 +1,9 @@
+namespace Syletro.Pellelix.Core.Data
+{
+    /// <summary>
+    /// Итоговые суммы
+    /// </summary>
+    public interface ITotalsRow
+    {
+    }
+}
