@@ -20,8 +20,8 @@ namespace Tests
 
         private static void ImportSigner()
         {
-            var pfx = Path.Combine(Path.GetDirectoryName(typeof(SigningTests).Assembly.Location), "signer.pfx");
-            foreach (var args in new[] { "-add -c My \"" + pfx + "\"", "-importKey -c -p test My \"" + pfx + "\"" })
+            var pfx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "signer.pfx");
+            foreach (var args in new[] { "-add -c -p test My " + pfx, "-importKey -c -p test My " + pfx })
             {
                 var certmgr = Process.Start(new ProcessStartInfo("certmgr", args) { UseShellExecute = false, RedirectStandardOutput = true });
                 certmgr.StandardOutput.ReadToEnd();
