@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Syletro.Pellelix.Api;
@@ -21,6 +22,12 @@ namespace Tests
             var server = new Server(port, Login, Password, ApiKey);
             server.Start();
             return server;
+        }
+
+        /// <summary>The last request that the server got for this method and path (with query).</summary>
+        public static PellelixServer.ReceivedRequest Seen(Server server, string method, string pathAndQuery)
+        {
+            return server.Requests.Last(r => r.Method == method && r.PathAndQuery == pathAndQuery);
         }
 
         public static ComClient SignIn(Server server)
