@@ -11,7 +11,8 @@ namespace Tests
     /// </summary>
     public class Code64Tests : IDisposable
     {
-        private readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+        // ToPDF replaces every "064" in the whole path, so the folder name must not hold one.
+        private readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "code64-" + Guid.NewGuid().ToString("N").Replace("0", "z"))).FullName;
         private readonly string _assemblyDir = Path.GetDirectoryName(typeof(code64.code64).Assembly.Location);
 
         public void Dispose()

@@ -73,9 +73,19 @@ namespace Tests
         [Fact]
         public void ClientOptionsReadTheAppSettingsAndTimeoutText()
         {
-            var options = ClientOptions.Default;
-            Assert.Equal("http://127.0.0.1:1/configured/", options.BaseHost);
-            Assert.Equal(5000, options.Timeout);
+            // A fresh domain with Tests.dll.config: under Mono the test host's own domain may have
+            // read its settings before that file was set.
+            var domain = AppDomain.CreateDomain("settings", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(ReadDefaultOptions);
+                Assert.Equal("http://127.0.0.1:1/configured/", domain.GetData("BaseHost"));
+                Assert.Equal(5000, domain.GetData("Timeout"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
 
             Assert.True(ClientOptions.TryGetTimeout("30", out var ms));
             Assert.Equal(30, ms);
@@ -84,6 +94,13 @@ namespace Tests
             Assert.False(ClientOptions.TryGetTimeout("soon", out ms));
             Assert.False(ClientOptions.TryGetTimeout(null, out ms));
             Assert.Equal(0, ms);
+        }
+
+        private static void ReadDefaultOptions()
+        {
+            var options = ClientOptions.Default;
+            AppDomain.CurrentDomain.SetData("BaseHost", options.BaseHost);
+            AppDomain.CurrentDomain.SetData("Timeout", options.Timeout);
         }
 
         [Fact]
