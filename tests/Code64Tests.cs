@@ -11,8 +11,7 @@ namespace Tests
     /// </summary>
     public class Code64Tests : IDisposable
     {
-        // ToPDF replaces every "064" in the whole path, so the folder name must not hold one.
-        private readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "code64-" + Guid.NewGuid().ToString("N").Replace("0", "z"))).FullName;
+        private readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "code64-" + Guid.NewGuid().ToString("N"))).FullName;
         private readonly string _assemblyDir = Path.GetDirectoryName(typeof(code64.code64).Assembly.Location);
 
         public void Dispose()
@@ -32,6 +31,23 @@ namespace Tests
 
             Assert.False(File.Exists(source));
             Assert.Equal(pdfBytes, File.ReadAllBytes(Path.Combine(_dir, "doc.pdf")));
+        }
+
+        [Fact]
+        public void ToPdfKeepsThePdfWhateverThePathHolds()
+        {
+            var pdfBytes = Encoding.ASCII.GetBytes("%PDF-1.4 test");
+            var folder = Directory.CreateDirectory(Path.Combine(_dir, "in064")).FullName;
+            foreach (var name in new[] { "doc.b64", "in064.064", "doc.pdf" })
+            {
+                var source = Path.Combine(folder, name);
+                File.WriteAllText(source, Convert.ToBase64String(pdfBytes));
+
+                Assert.Equal("1", new code64.code64().ToPDF(source));
+
+                Assert.Equal(pdfBytes, File.ReadAllBytes(Path.ChangeExtension(source, "pdf")));
+                Assert.Equal(name.EndsWith(".pdf"), File.Exists(source));
+            }
         }
 
         [Fact]

@@ -43,11 +43,12 @@ namespace code64
                 byte[] array = Encoding.GetEncoding(1251).GetBytes(content);                
                 string signini = Convert.ToBase64String(client.CreateSignature(array, cert.Thumbprint));
                 string contenti = Convert.ToBase64String(array);                
-                // The source file is deleted before the outputs are written, so a write failure
-                // after this point leaves neither the source nor the output files.
-                File.Delete(data);                
                 File.WriteAllText(filecontent, contenti);                
                 File.WriteAllText(filesign, signini);                
+                // The source goes only once both outputs are written, and stays where it is one of
+                // them.
+                if (!data.Equals(filecontent, StringComparison.OrdinalIgnoreCase) && !data.Equals(filesign, StringComparison.OrdinalIgnoreCase))
+                    File.Delete(data);
                 return "1";
             }
             
@@ -87,11 +88,12 @@ namespace code64
                 string signini = Convert.ToBase64String(client.CreateSignature(array, cert.Thumbprint));
                 string contenti = Convert.ToBase64String(array);
                 
-                File.Delete(data);
-
                 File.WriteAllText(filecontent, contenti);
                 
                 File.WriteAllText(filesign, signini);               
+
+                if (!data.Equals(filecontent, StringComparison.OrdinalIgnoreCase) && !data.Equals(filesign, StringComparison.OrdinalIgnoreCase))
+                    File.Delete(data);
                 return "1";
             }
             catch (Exception ex)
@@ -108,13 +110,14 @@ namespace code64
                 string content = fr.ReadToEnd();
                 fr.Close();
                 byte[] array = Convert.FromBase64String(content);
-                // The output path replaces every "064" in the full path, directory included, with
-                // "pdf"; a path without "064" makes the output the input file, which is then
-                // deleted.
-                BinaryWriter writer = new BinaryWriter(new FileStream(pdf.Replace("064", "pdf"), FileMode.Create, FileAccess.Write));
+                // The PDF goes beside the source under the same name; a source that already ends
+                // in .pdf is decoded in place and kept.
+                string output = Path.ChangeExtension(pdf, "pdf");
+                BinaryWriter writer = new BinaryWriter(new FileStream(output, FileMode.Create, FileAccess.Write));
                 writer.Write(array, 0, array.Length);
                 writer.Close();
-                File.Delete(pdf);
+                if (!pdf.Equals(output, StringComparison.OrdinalIgnoreCase))
+                    File.Delete(pdf);
                 return "1";
             }
             catch (Exception ex)
