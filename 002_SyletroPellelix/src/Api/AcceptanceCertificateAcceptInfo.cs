@@ -25,6 +25,7 @@ namespace Syletro.Pellelix.Api {
 		/// <summary>
 		/// Признак принятия.
 		/// </summary>
+		[DataMember( IsRequired = true )]
 		public Actions Action { get; set; }
 
 		/// <summary>

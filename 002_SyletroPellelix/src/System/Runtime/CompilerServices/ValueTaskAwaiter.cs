@@ -49,7 +49,7 @@ namespace System.Runtime.CompilerServices
             {
                 // A null _obj means the value was already available, so the continuation is handed
                 // to an already completed task's awaiter.
-                ValueTask.CompletedTask.GetAwaiter().OnCompleted(continuation);
+                Task.CompletedTask.GetAwaiter().OnCompleted(continuation);
             }
         }
 
@@ -68,7 +68,7 @@ namespace System.Runtime.CompilerServices
             }
             else
             {
-                ValueTask.CompletedTask.GetAwaiter().UnsafeOnCompleted(continuation);
+                Task.CompletedTask.GetAwaiter().UnsafeOnCompleted(continuation);
             }
         }
 
@@ -128,7 +128,7 @@ namespace System.Runtime.CompilerServices
             }
             else
             {
-                ValueTask.CompletedTask.GetAwaiter().OnCompleted(continuation);
+                Task.CompletedTask.GetAwaiter().OnCompleted(continuation);
             }
         }
 
@@ -146,7 +146,7 @@ namespace System.Runtime.CompilerServices
             }
             else
             {
-                ValueTask.CompletedTask.GetAwaiter().UnsafeOnCompleted(continuation);
+                Task.CompletedTask.GetAwaiter().UnsafeOnCompleted(continuation);
             }
         }
     }

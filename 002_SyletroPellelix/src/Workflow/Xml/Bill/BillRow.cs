@@ -80,20 +80,20 @@ namespace Syletro.Pellelix.Workflow.Xml.Bill
         #region JsonIgnore
 
         /// <summary>
-        /// XmlSerializer reads this as the Specified flag for Amount: a null, zero or negative
+        /// XmlSerializer reads this as the Specified flag for AmountXml: a null, zero or negative
         /// quantity leaves out КолТов even though AmountXml would give a value.
         /// </summary>
         [XmlIgnore]
         [JsonIgnore]
-        public bool AmountSpecified { get { return Amount > 0; } }
+        public bool AmountXmlSpecified { get { return Amount > 0; } }
 
         /// <summary>
-        /// Specified flag for Price, with the same rule: ЦенаТов is written only for a price above
+        /// Specified flag for PriceXml, with the same rule: ЦенаТов is written only for a price above
         /// zero, and null compares as false.
         /// </summary>
         [XmlIgnore]
         [JsonIgnore]
-        public bool PriceSpecified { get { return Price > 0; } }
+        public bool PriceXmlSpecified { get { return Price > 0; } }
 
         #endregion JsonIgnore
     }

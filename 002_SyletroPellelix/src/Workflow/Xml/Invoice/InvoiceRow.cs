@@ -85,20 +85,20 @@ namespace Syletro.Pellelix.Workflow.Xml.Invoice
         /// </summary>
         [JsonIgnore]
         [XmlIgnore]
-        public bool AmountSpecified { get { return Amount > 0; } }
+        public bool AmountXmlSpecified { get { return Amount > 0; } }
 
         /// <summary>
         /// Same rule as quantity: only a positive price is written.
         /// </summary>
         [JsonIgnore]
         [XmlIgnore]
-        public bool PriceSpecified { get { return Price > 0; } }
+        public bool PriceXmlSpecified { get { return Price > 0; } }
 
         /// <summary>
         /// Same rule: only a positive net sum is written, so a 0 or negative value disappears.
         /// </summary>
         [JsonIgnore]
         [XmlIgnore]
-        public bool NetSumSpecified { get { return NetSum > 0; } }
+        public bool NetSumXmlSpecified { get { return NetSum > 0; } }
     }
 }

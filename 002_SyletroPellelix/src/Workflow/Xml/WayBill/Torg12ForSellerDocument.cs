@@ -37,18 +37,15 @@ namespace Syletro.Pellelix.Workflow.Xml.WayBill
         [XmlAttribute("ДатаДок"), JsonIgnore]
         public string DateXml
         {
-            // Converts to local time before splitting into date and time, so Date should hold UTC
-            // or a value of known Kind. The setters do not reverse this conversion.
-            get { return Date.ToLocalTime().Date.ToFnsDate(); }
+            get { return Date.Date.ToFnsDate(); }
             set { Date = value.ParseFnsDate() + Date.TimeOfDay; }
         }
 
         [XmlAttribute("ВремДок"), JsonIgnore]
         public string TimeXml
         {
-            get { return Date.ToLocalTime().TimeOfDay.ToFnsTime(); }
-            // Keeps the date part and replaces only the time. No local-to-UTC conversion is
-            // applied on read.
+            get { return Date.TimeOfDay.ToFnsTime(); }
+            // Keeps the date part and replaces only the time.
             set { Date = Date.Date + value.ParseFnsTime(); }
         }
 
