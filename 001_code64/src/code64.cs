@@ -25,7 +25,7 @@ namespace code64
                 {
                     return "0";
                 }
-                Syletro.Pellelix.Api.ComClient client = new Syletro.Pellelix.Api.ComClient();
+                ComClient client = new ComClient();
                 client.SetBaseUrl(server);
                 client.Login(log, pass);
                 // The proxy is set only after Login, so the login request is not routed through
@@ -34,17 +34,17 @@ namespace code64
                 {
                     client.SetProxy(address, name, password, domain);                   
                 }               
-                Syletro.Pellelix.Api.Certificate cert = client.UserCertificate();
+                Certificate cert = client.UserCertificate();
                 // Outgoing data is plain text in code page 1251; its bytes are what get signed and
                 // stored as base64.
                 StreamReader fr = new StreamReader(data, Encoding.GetEncoding(1251));                
                 string content = fr.ReadToEnd();
                 fr.Close();
                 byte[] array = Encoding.GetEncoding(1251).GetBytes(content);                
-                string signini = Convert.ToBase64String(client.CreateSignature(array, cert.Thumbprint));
-                string contenti = Convert.ToBase64String(array);                
-                File.WriteAllText(filecontent, contenti);                
-                File.WriteAllText(filesign, signini);                
+                string signature = Convert.ToBase64String(client.CreateSignature(array, cert.Thumbprint));
+                string encoded = Convert.ToBase64String(array);                
+                File.WriteAllText(filecontent, encoded);                
+                File.WriteAllText(filesign, signature);                
                 // The source goes only once both outputs are written, and stays where it is one of
                 // them.
                 if (!data.Equals(filecontent, StringComparison.OrdinalIgnoreCase) && !data.Equals(filesign, StringComparison.OrdinalIgnoreCase))
@@ -68,14 +68,14 @@ namespace code64
                 {
                     return "0";
                 }
-                Syletro.Pellelix.Api.ComClient client = new Syletro.Pellelix.Api.ComClient();
+                ComClient client = new ComClient();
                 client.SetBaseUrl(server);
                 client.Login(log, pass);
                 if (pe == "1")
                 {
                     client.SetProxy(address, name, password, domain);                    
                 }                
-                Syletro.Pellelix.Api.Certificate cert = client.UserCertificate();                
+                Certificate cert = client.UserCertificate();                
                 // Incoming data is already base64; decoding first makes the signature cover the
                 // raw document bytes.
                 StreamReader fr = new StreamReader(data);
@@ -85,12 +85,12 @@ namespace code64
 
                 byte[] array = Convert.FromBase64String(content);
                 
-                string signini = Convert.ToBase64String(client.CreateSignature(array, cert.Thumbprint));
-                string contenti = Convert.ToBase64String(array);
+                string signature = Convert.ToBase64String(client.CreateSignature(array, cert.Thumbprint));
+                string encoded = Convert.ToBase64String(array);
                 
-                File.WriteAllText(filecontent, contenti);
+                File.WriteAllText(filecontent, encoded);
                 
-                File.WriteAllText(filesign, signini);               
+                File.WriteAllText(filesign, signature);               
 
                 if (!data.Equals(filecontent, StringComparison.OrdinalIgnoreCase) && !data.Equals(filesign, StringComparison.OrdinalIgnoreCase))
                     File.Delete(data);
