@@ -1,6 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+
 namespace Sphere.Shared.Core
 {
-    [global::Sphere.Shared.Core.UsedImplicitly]
+    [UsedImplicitly]
     public enum AbonentRegistrationStatus
     {
         /// <summary>
@@ -27,7 +31,7 @@ namespace Sphere.Shared.Core
         Medium,
         High
     }
-    [global::System.Flags]
+    [Flags]
     public enum CollectionAccessType
     {
         None = 0,
@@ -69,26 +73,26 @@ namespace Sphere.Shared.Core
         /// When cacheTime is omitted it is Medium. That default is compiled into each call site, so
         /// changing it here affects only recompiled callers.
         /// </summary>
-        T Get<T>(string key, global::System.Func<T> createNewValue, global::Sphere.Shared.Core.CacheTime cacheTime = global::Sphere.Shared.Core.CacheTime.Medium);
+        T Get<T>(string key, Func<T> createNewValue, CacheTime cacheTime = CacheTime.Medium);
     }
     public interface ICurrentUser
     {
         string UserUid { get; set; }
         string SessionUuid { get; set; }
         string RequestUuid { get; set; }
-        global::System.Collections.Generic.IEnumerable<string> Privileges { get; }
-        bool HasPrivilege([global::Sphere.Shared.Core.NotNull] string privilege);
+        IEnumerable<string> Privileges { get; }
+        bool HasPrivilege([NotNull] string privilege);
     }
     public interface ILoggerContext
     {
-        void SetContextProperties(global::System.Collections.Generic.IDictionary<object, object> properties);
+        void SetContextProperties(IDictionary<object, object> properties);
     }
     public interface ILoggerFactory
     {
-        global::Sphere.Shared.Core.ILogger GetLogger([global::Sphere.Shared.Core.NotNull] global::System.Type type);
-        global::Sphere.Shared.Core.ILogger GetLogger([global::Sphere.Shared.Core.NotNull] string name);
+        ILogger GetLogger([NotNull] Type type);
+        ILogger GetLogger([NotNull] string name);
     }
-    [global::Sphere.Shared.Core.PublicAPI]
+    [PublicAPI]
     public interface IOperationContext
     {
         string OperationId { get; }
@@ -103,17 +107,17 @@ namespace Sphere.Shared.Core
     {
         string LastName { get; }
         string FirstName { get; }
-        [global::Sphere.Shared.Core.CanBeNull]
+        [CanBeNull]
         string MiddleName { get; }
     }
     public interface IPrintResult
     {
         string HtmlText { get; set; }
-        global::Sphere.Shared.Core.PageOrientation PageOrientation { get; set; }
+        PageOrientation PageOrientation { get; set; }
         bool ShowDocNumber { get; set; }
         string DocumentNumber { get; set; }
     }
-    public interface IResult : global::Sphere.Shared.Core.IValidationResult
+    public interface IResult : IValidationResult
     {
         string ErrorCode { get; set; }
     }
@@ -122,31 +126,31 @@ namespace Sphere.Shared.Core
     /// This only holds while TValue appears solely in output positions, so Value cannot gain a
     /// setter.
     /// </summary>
-    public interface IResult<out TValue> : global::Sphere.Shared.Core.IResult, global::Sphere.Shared.Core.IValidationResult
+    public interface IResult<out TValue> : IResult, IValidationResult
     {
         TValue Value { get; }
     }
     public interface ISerializableObject
     {
-        byte[] Serialize(global::System.Text.Encoding encoding = null);
+        byte[] Serialize(Encoding encoding = null);
         string SerializeToString();
     }
     public interface ISessionStorage
     {
-        void Put<T>([global::Sphere.Shared.Core.NotNull] string key, T item);
+        void Put<T>([NotNull] string key, T item);
         /// <summary>
         /// The result may be null, so check it before use. Contains lets callers test for a key
         /// before reading it.
         /// </summary>
-        [global::Sphere.Shared.Core.CanBeNull]
-        T Get<T>([global::Sphere.Shared.Core.NotNull] string key);
-        bool Contains([global::Sphere.Shared.Core.NotNull] string key);
+        [CanBeNull]
+        T Get<T>([NotNull] string key);
+        bool Contains([NotNull] string key);
         void Commit();
     }
     public interface ISigner
     {
         string Title { get; }
-        global::Sphere.Shared.Core.IPerson Person { get; }
+        IPerson Person { get; }
     }
     public interface IValidationError
     {
@@ -157,11 +161,11 @@ namespace Sphere.Shared.Core
     public interface IValidationResult
     {
         bool IsValid { get; }
-        global::Sphere.Shared.Core.ValidationStatus Result { get; }
-        global::System.Collections.Generic.IEnumerable<global::Sphere.Shared.Core.IValidationError> Warnings { get; }
-        global::System.Collections.Generic.IEnumerable<global::Sphere.Shared.Core.IValidationError> Errors { get; }
+        ValidationStatus Result { get; }
+        IEnumerable<IValidationError> Warnings { get; }
+        IEnumerable<IValidationError> Errors { get; }
     }
-    [global::System.Flags]
+    [Flags]
     public enum ImplicitUseKindFlags
     {
         /// <summary>
@@ -175,7 +179,7 @@ namespace Sphere.Shared.Core
         InstantiatedWithFixedConstructorSignature = 4,
         InstantiatedNoFixedConstructorSignature = 8
     }
-    [global::System.Flags]
+    [Flags]
     public enum ImplicitUseTargetFlags
     {
         /// <summary>
@@ -324,12 +328,12 @@ namespace Sphere.Shared.Core.Xml
     /// T must derive from SerializableObject of itself, which ties each XML file type to its own
     /// serialization base.
     /// </summary>
-    public interface IDocumentXmlFile<T> where T : global::Sphere.Shared.Core.SerializableObject<T>
+    public interface IDocumentXmlFile<T> where T : SerializableObject<T>
     {
         string Id { get; }
         string AppVersion { get; }
         string FormatVersion { get; }
-        void CreateNewId(global::System.DateTime? date = null);
+        void CreateNewId(DateTime? date = null);
     }
     public interface IParticipant
     {
@@ -339,27 +343,27 @@ namespace Sphere.Shared.Core.Xml
     {
         string SenderCode { get; }
         string BuyerCode { get; }
-        global::Sphere.Shared.Core.IAbonent Operator { get; }
+        IAbonent Operator { get; }
     }
     public interface IRoutedXml
     {
-        global::Sphere.Shared.Core.Xml.IParticipantsInfo Participants { get; }
+        IParticipantsInfo Participants { get; }
     }
-    public interface ITicketXmlDocument : global::Sphere.Shared.Core.Xml.IXmlDocument
+    public interface ITicketXmlDocument : IXmlDocument
     {
-        global::Sphere.Shared.Core.Xml.IParticipant Participant { get; }
+        IParticipant Participant { get; }
     }
     public interface IXmlDocument
     {
         string Knd { get; }
     }
-    public interface IXmlFile : global::Sphere.Shared.Core.ISerializableObject
+    public interface IXmlFile : ISerializableObject
     {
         string Id { get; }
         string AppVersion { get; }
         string FormatVersion { get; }
-        global::Sphere.Shared.Core.ISigner Signer { get; }
-        global::Sphere.Shared.Core.Xml.IXmlDocument Document { get; }
+        ISigner Signer { get; }
+        IXmlDocument Document { get; }
         string SenderCode { get; }
     }
 }
