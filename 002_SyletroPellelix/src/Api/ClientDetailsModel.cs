@@ -55,7 +55,7 @@ namespace Syletro.Pellelix.Api {
 		/// <summary>
 		/// Список справочников.
 		/// </summary>
-		public Syletro.Pellelix.Core.Directories Directories { get; set; }
+		public Directories Directories { get; set; }
 
 		/// <summary>
 		/// Представительство в рамках рег. диапазонов

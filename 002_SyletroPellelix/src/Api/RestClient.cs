@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 using Syletro.Pellelix.Api.Models;
 using Syletro.Pellelix.Core;
 using Syletro.Pellelix.Api.Search;
+using Constants = Sphere.Shared.Core.Constants;
 using UserDirectory = Sphere.Shared.Core.UserDirectory;
 
 // ReSharper disable once CheckNamespace
@@ -265,7 +266,7 @@ namespace Syletro.Pellelix.Api
 
             // The version is read from this assembly, so it reports the library build, not the
             // calling application.
-            req.AddHeader("Client-Version", typeof(RestClient).Assembly.GetName().Version.ToString());
+            req.AddHeader(Constants.ClientVersion, typeof(RestClient).Assembly.GetName().Version.ToString());
             // Accept follows the final format, so a "v2.0/" call always asks for application/json,
             // even if XML was passed in.
             req.AddHeader("Accept", format == DataFormat.Json ? "application/json" : "text/xml");
@@ -274,12 +275,12 @@ namespace Syletro.Pellelix.Api
             // CreateRequest has returned does not reach that request. A null token leaves the
             // header out instead of sending it empty.
             if (AuthToken != null)
-                req.AddHeader("Auth-Token", AuthToken);
+                req.AddHeader(Constants.AuthToken, AuthToken);
 
             // Same rule as the token: null means no Thumbprint header. This property does not
             // affect CreateSignature, which takes its own thumbprint argument.
             if (Thumbprint != null)
-                req.AddHeader("Thumbprint", Thumbprint);
+                req.AddHeader(Constants.Thumbprint, Thumbprint);
 
             return req;
         }
