@@ -123,7 +123,7 @@ namespace Syletro.Pellelix.Api
         /// <returns>ЭДО код получателя.</returns>
         public IEnumerable<ClientEdiCode> GetEdiCodes(string inn, string kpp = null)
         {
-            return Exec((pbi, k) => _restClient.GetEdiCodes(pbi, k), inn, kpp);
+            return Exec((i, k) => _restClient.GetEdiCodes(i, k), inn, kpp);
         }
 
         /// <summary>
