@@ -28,7 +28,7 @@ namespace Syletro.Pellelix.Api.Forms
         [XmlElement("TextInfo")]
         public List<IdValuePair> TextInfo { get; set; }
 
-        /// <exception cref="T:System.NotSupportedException">Более 20 пар идентификаторов и значений</exception> 
+        /// <exception cref="NotSupportedException">Более 20 пар идентификаторов и значений</exception> 
         public void AddTextInfo(string id, string value)
         {
             // Caps the list at 20 pairs; the 21st throws and the list is left unchanged.

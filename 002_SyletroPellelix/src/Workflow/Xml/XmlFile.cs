@@ -21,7 +21,7 @@ namespace Syletro.Pellelix.Workflow.Xml
         {
             // Every file gets this program version by default. Callers may overwrite it
             // afterwards.
-            AppVersion = "Электронный Курьер 1.0";
+            AppVersion = Constants.SystemVersion;
         }
 
         protected XmlFile(string fileFormatVersion)

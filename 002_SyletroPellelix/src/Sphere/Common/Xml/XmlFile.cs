@@ -14,7 +14,7 @@ namespace Sphere.Common.Xml
 		/// </summary>
 		protected XmlFile(string fileFormatVersion)
 		{
-			AppVersion = "Электронный Курьер 1.0";
+			AppVersion = Constants.SystemVersion;
 			FormatVersion = fileFormatVersion;
 		}
 
